@@ -331,6 +331,7 @@ namespace BrireNix
             0,
             0});
 			this.Max_Dac_Bit.ValueChanged += new System.EventHandler(this.Max_Dac_Bit_ValueChanged);
+			this.Max_Dac_Bit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Max_Dac_Bit_KeyPress);
 			// 
 			// S_Dac_Bit
 			// 
@@ -366,6 +367,7 @@ namespace BrireNix
 			this.Min_Dac_Bit.Tag = "";
 			this.Min_Dac_Bit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.Min_Dac_Bit.ValueChanged += new System.EventHandler(this.Min_Dac_Bit_ValueChanged);
+			this.Min_Dac_Bit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Min_Dac_Bit_KeyPress);
 			// 
 			// Veri_Oku
 			// 

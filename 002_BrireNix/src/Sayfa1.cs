@@ -116,12 +116,12 @@ namespace BrireNix
 				// makes the next blink start on the red phase.
 				if (Old_yuzde > 10)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\bf1.png");
+					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf1.png");
 					blink_counter = 100;
 					}
 				else if (Old_yuzde > 5)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\bf2.png");
+					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
 					blink_counter = 100;
 					}
 
@@ -359,7 +359,7 @@ namespace BrireNix
 				{
 				if (blink_counter == 100)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\bf2.png");
+					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
 					DY0.BackColor = Color.Red;
 					DY0.FlatAppearance.BorderColor = Color.Red;
 
@@ -367,7 +367,7 @@ namespace BrireNix
 					}
 				else if (blink_counter == 50)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\bf3.png");
+					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf3.png");
 					DY0.BackColor = Color.Black;
 					DY0.FlatAppearance.BorderColor = Color.Black;
 
@@ -399,7 +399,7 @@ namespace BrireNix
 			ComPort.Text = S1_ComPort_Text;
 			Kronometre.Text = S1_Kronometre;
 
-			if (S1_True_False == 1) True_False_Box.Image = Image.FromFile(Application.StartupPath + "\\Images\\True-Tick.jpg"); else True_False_Box.Image = Image.FromFile(Application.StartupPath + "\\Images\\False-Tick.jpg");
+			if (S1_True_False == 1) True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/True-Tick.jpg"); else True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/False-Tick.jpg");
 			}
 
 		private void car_indicator_Paint(object sender, PaintEventArgs e)

@@ -85,8 +85,8 @@ namespace BrireNix
             ComPort.Text = S2_ComPort_Text;
             Kronometre.Text = S2_Kronometre;
 
-            if (S2_True_False == 1) True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\Images\\True-Tick.jpg");
-            else True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\Images\\False-Tick.jpg");
+            if (S2_True_False == 1) True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/True-Tick.jpg");
+            else True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/False-Tick.jpg");
         }
 
         #region Threads
