@@ -36,7 +36,6 @@ namespace BrireNix.Tests
         public static void Tikla(Form sayfa, string dugme)
         {
             Alan<Button>(sayfa, dugme).PerformClick();
-            Application.DoEvents();
         }
 
         // Waits for the page's last TSBC thread: the page starts it without Join, and two at once

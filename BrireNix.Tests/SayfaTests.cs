@@ -32,6 +32,7 @@ namespace BrireNix.Tests
             // A press 30 degrees up from the right of the pivot is 150 degrees: 100 percent.
             MouseEventArgs tik = new MouseEventArgs(MouseButtons.Left, 1, 207 + 173, 238 - 100, 0);
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(s1.car_indicator, new object[] { tik });
+            Bitir(s1);
 
             Assert.True(Bekle(() => s1.S_Gosterge_Yuzde.Text == "%100" && Alan<Indicator_Stick>(s1, "I_Stick").yuzde == 100));
             Bekle(() => false, 100);
@@ -55,6 +56,7 @@ namespace BrireNix.Tests
             s1.Min_Dac_Bit.Value = 1000;
             Bitir(s1);
             Tikla(s1, "DY45");
+            Bitir(s1);
 
             // 50 percent between 1000 and 4095 is 2547.5, which rounds to even: 2548 = 0x09F4.
             Assert.True(Bekle(() => s1.S_Dac_Bit.Text == "2548" && AnaSayfa.Send_Dac_Bit[1] == 0xF4));

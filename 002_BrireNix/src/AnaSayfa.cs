@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -78,8 +79,54 @@ namespace BrireNix
             Baglan.Text = "Kapat";
         }
 
+        // A settings file (.pelvitix-flk) holds Lpg_Current_Controll_Data[1..6] as they are.
+        public static void Ayar_Dosyasi_Yaz(string yol)
+        {
+            File.WriteAllBytes(yol, Lpg_Current_Controll_Data.Skip(1).Take(6).ToArray());
+        }
+
+        public static void Ayar_Dosyasi_Oku(string yol)
+        {
+            Array.Copy(File.ReadAllBytes(yol), 0, Lpg_Current_Controll_Data, 1, 6);
+            Sayfa1.S1_Veri_Guncelle = 1;
+            Sayfa2.S2_Veri_Guncelle = 1;
+        }
+
+        // A .pelvitix-flk file chosen in the setup program's Models folder, or null on Cancel.
+        static string Dosya_Sec(FileDialog pencere)
+        {
+            pencere.Filter = "pelvitix file (*.pelvitix-flk)|*.pelvitix-flk";
+            pencere.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PELVITIX 2015", "Models");
+            return pencere.ShowDialog() == DialogResult.OK ? pencere.FileName : null;
+        }
+
+        // Serves the pages' Kaydet, Aç and Sıfırla once and clears them.
+        void Dosya_Istekleri()
+        {
+            if (Kaydet_Active == 1)
+            {
+                Kaydet_Active = 0;
+                string yol = Dosya_Sec(new SaveFileDialog());
+                if (yol != null) Ayar_Dosyasi_Yaz(yol);
+            }
+            if (Ac_Active == 1)
+            {
+                Ac_Active = 0;
+                string yol = Dosya_Sec(new OpenFileDialog());
+                if (yol != null) Ayar_Dosyasi_Oku(yol);
+            }
+            if (Sifirla_Active == 1)
+            {
+                Sifirla_Active = 0;
+                Array.Clear(Lpg_Current_Controll_Data, 1, 6);
+                Sayfa1.S1_Veri_Guncelle = 1;
+                Sayfa2.S2_Veri_Guncelle = 1;
+            }
+        }
+
         void timer_Tick(object sender, EventArgs e)
         {
+            Dosya_Istekleri();
             Kronometre_Guncelle();
 
             byte canli = 0;
