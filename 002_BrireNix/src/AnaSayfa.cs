@@ -13,7 +13,7 @@ namespace BrireNix
         public static byte[] Data_Hazir = new byte[11];
         public static byte[] Lpg_Current_Controll_Data = new byte[7];
         public static byte[] Send_Dac_Bit = new byte[2];
-        public static byte[] Read_Data = new byte[8];
+        public static byte[] Read_Data = new byte[Cerceve_Boyu];
         public static char Mode_Veri;
         public static short Arac_Gosterge_Bar_Value;
         public static short Max_Kronometre_sn_up;
