@@ -38,6 +38,9 @@ namespace BrireNix
         //                 'S' m 0 s mode and status byte (bit 1 on LPG, bit 0 K)
         const int Cerceve_Boyu = 8;
 
+        // The box counts as answering while its last frame is younger than this, in ms.
+        const int Cevap_Suresi = 2500;
+
         SerialPort port;
         Stopwatch kronometre = new Stopwatch();
         byte[] gelen = new byte[Cerceve_Boyu];
@@ -72,7 +75,7 @@ namespace BrireNix
             // Requests raised while no port was open are dropped, and the box counts as silent
             // until it answers the first status request.
             Array.Clear(Data_Hazir, 0, Data_Hazir.Length);
-            son_sorgu = son_cevap = Environment.TickCount - 2500;
+            son_sorgu = son_cevap = Environment.TickCount - Cevap_Suresi;
 
             Sayfa1.S1_ComPort_Text = Sayfa2.S2_ComPort_Text = port.PortName;
             Port_Durumu.Text = "";
@@ -136,7 +139,7 @@ namespace BrireNix
                 {
                     Istekleri_Gonder();
                     Cevaplari_Oku();
-                    canli = (byte)(Environment.TickCount - son_cevap < 2500 ? 1 : 0);
+                    canli = (byte)(Environment.TickCount - son_cevap < Cevap_Suresi ? 1 : 0);
                 }
                 catch (Exception hata)
                 {
