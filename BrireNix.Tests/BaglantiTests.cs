@@ -39,15 +39,21 @@ namespace BrireNix.Tests
             Directory.Delete(klasor, true);
         }
 
-        // The next frame that AnaSayfa sends with this command byte.
+        // The next frame that AnaSayfa sends with this command byte; fails if none comes in time,
+        // though the status requests go on.
         byte[] Oku(char komut)
         {
             byte[] cerceve = new byte[8];
-            do
+            bool geldi = false;
+            Assert.True(Bekle(() =>
             {
-                Assert.True(Bekle(() => kutu.BytesToRead >= 8));
-                for (int okunan = 0; okunan < 8; ) okunan += kutu.Read(cerceve, okunan, 8 - okunan);
-            } while (cerceve[0] != komut);
+                while (!geldi && kutu.BytesToRead >= 8)
+                {
+                    for (int okunan = 0; okunan < 8; ) okunan += kutu.Read(cerceve, okunan, 8 - okunan);
+                    geldi = cerceve[0] == komut;
+                }
+                return geldi;
+            }), komut + " gelmedi");
             return cerceve;
         }
 
@@ -84,6 +90,49 @@ namespace BrireNix.Tests
             Assert.Equal("%30", Alan<MaskedTextBox>(s1, "Y20Fak").Text);
             Assert.Equal("7", s1.Gecis_Suresi.Text);
             Assert.Equal(7, AnaSayfa.Max_Kronometre_sn_up);
+        }
+
+        [Fact]
+        public void Yukle_sayfanin_alti_ayarini_Veri_Sil_silmeyi_gonderir()
+        {
+            s1.Max_Dac_Bit.Value = 3600;
+            Bitir(s1);
+            s1.Min_Dac_Bit.Value = 300;
+            Bitir(s1);
+            Alan<CheckBox>(s1, "checkBox1").Checked = true;
+            Alan<MaskedTextBox>(s1, "Y20Fak").Text = "25";
+            s1.Gecis_Suresi.Text = "9";
+            Tikla(s1, "Set_Gec_Suresi");
+
+            Tikla(s1, "Yukle");
+            Assert.Equal(new byte[] { (byte)'W', 0x01, 0x2C, 0x0E, 0x10, 25, 9, 0 }, Oku('W'));
+
+            Tikla(s1, "Veri_Sil");
+            Oku('E');
+        }
+
+        [Fact]
+        public void Sayfa2_gecis_suresini_ve_modu_gonderir_durumu_boyar_Durdur_sureyi_alir()
+        {
+            Tikla(s1, "button1");
+            Sayfa2 s2 = Acik<Sayfa2>();
+            Assert.True(Bekle(() => Sayfa2.S2_Veri_Guncelle == 0));
+
+            s2.Gecis_Suresi.Text = "4";
+            Tikla(s2, "Set_Gec_Suresi");
+            Assert.Equal(4, Oku('T')[1]);
+
+            Tikla(s2, "Lpg");
+            Assert.Equal((byte)'l', Oku('M')[1]);
+            Yaz((byte)'S', (byte)'l', 0, 2, 0, 0, 0, 0);
+            Assert.True(Bekle(() => s2.Lpg.BackColor == Color.DarkOrange));
+            Assert.Equal(Color.DarkOrange, Alan<Label>(s2, "label20").BackColor);
+            Assert.Equal(Color.Silver, Alan<Label>(s2, "label17").BackColor);
+            Assert.Equal(Color.Silver, Alan<Label>(s2, "label21").BackColor);
+
+            Assert.True(Bekle(() => AnaSayfa.kronometre_up == 1 && AnaSayfa.kronometre_down > 10));
+            Tikla(s2, "Stop_Kronometre");
+            Assert.Equal("2", s2.Gecis_Suresi.Text);
         }
 
         [Fact]
