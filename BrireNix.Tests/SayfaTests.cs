@@ -82,6 +82,55 @@ namespace BrireNix.Tests
         }
 
         [Fact]
+        public void Yuzde20_faktoru_kutuyla_acilir_100de_kesilir_kapaninca_0_olur()
+        {
+            Sayfa1 s1 = Sayfa1Ac(ana);
+            CheckBox kutu = Alan<CheckBox>(s1, "checkBox1");
+            MaskedTextBox faktor = Alan<MaskedTextBox>(s1, "Y20Fak");
+
+            kutu.Checked = true;
+            Assert.True(faktor.Enabled);
+
+            faktor.Text = "35";
+            Assert.Equal(35, AnaSayfa.Lpg_Current_Controll_Data[5]);
+
+            faktor.Text = "500";
+            Assert.Equal("%100", faktor.Text);
+            Assert.Equal(100, AnaSayfa.Lpg_Current_Controll_Data[5]);
+
+            kutu.Checked = false;
+            Assert.False(faktor.Enabled);
+            Assert.Equal(0, AnaSayfa.Lpg_Current_Controll_Data[5]);
+        }
+
+        [Fact]
+        public void Y100_gosterilen_biti_Max_Y0_Min_yapar()
+        {
+            Sayfa1 s1 = Sayfa1Ac(ana);
+            s1.Max_Dac_Bit.Value = 4095;
+            Bitir(s1);
+            Tikla(s1, "DY45");
+            Bitir(s1);
+            Assert.Equal("2048", s1.S_Dac_Bit.Text);
+
+            Tikla(s1, "Y100");
+            Bitir(s1);
+            Assert.Equal(2048, s1.Max_Dac_Bit.Value);
+            Assert.Equal("%100", s1.S_Gosterge_Yuzde.Text);
+            Assert.Equal("2048", s1.S_Dac_Bit.Text);
+            Assert.Equal(new byte[] { 0x08, 0x00 }, new ArraySegment<byte>(AnaSayfa.Lpg_Current_Controll_Data, 3, 2));
+
+            // A quarter of 0..2048 is 512.
+            Tikla(s1, "DY20");
+            Bitir(s1);
+            Tikla(s1, "Y0");
+            Bitir(s1);
+            Assert.Equal(512, s1.Min_Dac_Bit.Value);
+            Assert.Equal("%0", s1.S_Gosterge_Yuzde.Text);
+            Assert.Equal("512", s1.S_Dac_Bit.Text);
+        }
+
+        [Fact]
         public void Sayfa_dugmeleri_Sayfa1_Sayfa2_Sayfa3_arasinda_gezer()
         {
             string isaret = Reg + "/FormExist.pelvitix-fc";

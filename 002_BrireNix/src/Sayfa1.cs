@@ -416,6 +416,9 @@ namespace BrireNix
 			car_indicator.Refresh();
 			}
 
+		// One run at a time: a handler that sets Min or Max starts a run from ValueChanged and one
+		// of its own, and two runs writing the same text boxes at once garble them.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		void TSBC()//Thread Send BT Command
 			{
 			if (start_threads == 1) return;
@@ -732,7 +735,7 @@ namespace BrireNix
 				}
 			else
 				{
-				if (System.Convert.ToByte(Y20Fak.Text.Split('%')[1].Split('_')[0]) > 100) Y20Fak.Text = "100";
+				if (System.Convert.ToInt16(Y20Fak.Text.Split('%')[1].Split('_')[0]) > 100) Y20Fak.Text = "100";
 				}
 			AnaSayfa.Lpg_Current_Controll_Data[5] = System.Convert.ToByte(Y20Fak.Text.Split('%')[1].Split('_')[0]);
 			}
