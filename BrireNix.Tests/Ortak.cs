@@ -38,8 +38,7 @@ namespace BrireNix.Tests
             Alan<Button>(sayfa, dugme).PerformClick();
         }
 
-        // Waits for the page's last TSBC thread: the page starts it without Join, and two at once
-        // write the same text boxes.
+        // Waits for the page's last TSBC thread, which the page starts without Join.
         public static void Bitir(Sayfa1 sayfa)
         {
             Alan<Thread>(sayfa, "t_SBC").Join();
