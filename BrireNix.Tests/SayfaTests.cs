@@ -98,6 +98,11 @@ namespace BrireNix.Tests
             Assert.Equal("%100", faktor.Text);
             Assert.Equal(100, AnaSayfa.Lpg_Current_Controll_Data[5]);
 
+            // Clearing by key leaves the prompts, "%___": the field resets to 20.
+            faktor.SelectAll();
+            typeof(MaskedTextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(faktor, new object[] { new KeyPressEventArgs('\b') });
+            Assert.Equal(20, AnaSayfa.Lpg_Current_Controll_Data[5]);
+
             kutu.Checked = false;
             Assert.False(faktor.Enabled);
             Assert.Equal(0, AnaSayfa.Lpg_Current_Controll_Data[5]);

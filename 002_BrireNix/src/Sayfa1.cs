@@ -727,7 +727,7 @@ namespace BrireNix
 			{
 			// The mask is "%000", so the digits follow the '%' literal and are cut at any '_'
 			// prompt. Empty input resets to 20 and puts the caret at the end.
-			if (string.IsNullOrEmpty(Y20Fak.Text.Split('%')[1]))
+			if (string.IsNullOrEmpty(Y20Fak.Text.Split('%')[1].Split('_')[0]))
 				{
 				Y20Fak.Text = "20";
 				Y20Fak.Focus();
