@@ -80,6 +80,8 @@ namespace BrireNix.Tests
         [Fact]
         public void Veri_Oku_sayfayi_kutunun_cevabiyla_doldurur()
         {
+            bool isci = false;
+            s1.Max_Dac_Bit.ValueChanged += (s, e) => isci |= s1.InvokeRequired;
             Tikla(s1, "Veri_Oku");
             Oku('R');
             Yaz((byte)'D', 0x01, 0x00, 0x0F, 0xA0, 30, 7, 0);
@@ -90,6 +92,7 @@ namespace BrireNix.Tests
             Assert.Equal("%30", Alan<MaskedTextBox>(s1, "Y20Fak").Text);
             Assert.Equal("7", s1.Gecis_Suresi.Text);
             Assert.Equal(7, AnaSayfa.Max_Kronometre_sn_up);
+            Assert.False(isci);
         }
 
         [Fact]
@@ -116,8 +119,15 @@ namespace BrireNix.Tests
         {
             Tikla(s1, "button1");
             Sayfa2 s2 = Acik<Sayfa2>();
+            bool isci = false;
+            s2.Lpg.BackColorChanged += (s, e) => isci |= s2.InvokeRequired;
             Assert.True(Bekle(() => Sayfa2.S2_Veri_Guncelle == 0));
 
+            // A letter falls back to 1 like empty text; digits past the 16-bit range are capped.
+            s2.Gecis_Suresi.Text = "4s";
+            Assert.Equal("1", s2.Gecis_Suresi.Text);
+            s2.Gecis_Suresi.Text = "70000";
+            Assert.Equal("255", s2.Gecis_Suresi.Text);
             s2.Gecis_Suresi.Text = "4";
             Tikla(s2, "Set_Gec_Suresi");
             Assert.Equal(4, Oku('T')[1]);
@@ -129,6 +139,7 @@ namespace BrireNix.Tests
             Assert.Equal(Color.DarkOrange, Alan<Label>(s2, "label20").BackColor);
             Assert.Equal(Color.Silver, Alan<Label>(s2, "label17").BackColor);
             Assert.Equal(Color.Silver, Alan<Label>(s2, "label21").BackColor);
+            Assert.False(isci);
 
             Assert.True(Bekle(() => AnaSayfa.kronometre_up == 1 && AnaSayfa.kronometre_down > 10));
             Tikla(s2, "Stop_Kronometre");
@@ -174,6 +185,8 @@ namespace BrireNix.Tests
         [Fact]
         public void Kronometre_gecis_suresi_sinirinda_kendiliginden_durur()
         {
+            s1.Gecis_Suresi.Text = "x";
+            Assert.Equal("1", s1.Gecis_Suresi.Text);
             s1.Gecis_Suresi.Text = "1";
             Tikla(s1, "Set_Gec_Suresi");
             Assert.Equal(1, Oku('T')[1]);

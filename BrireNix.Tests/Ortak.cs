@@ -38,10 +38,12 @@ namespace BrireNix.Tests
             Alan<Button>(sayfa, dugme).PerformClick();
         }
 
-        // Waits for the page's last TSBC thread, which the page starts without Join.
+        // Waits for the page's last TSBC thread, which the page starts without Join, then runs
+        // what it handed to the UI thread.
         public static void Bitir(Sayfa1 sayfa)
         {
             Alan<Thread>(sayfa, "t_SBC").Join();
+            Application.DoEvents();
         }
 
         public static T Acik<T>() where T : Form

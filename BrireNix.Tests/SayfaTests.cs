@@ -28,6 +28,10 @@ namespace BrireNix.Tests
         public void Kadrana_tiklamak_ibreyi_o_seviyede_cizer()
         {
             Sayfa1 s1 = Sayfa1Ac(ana);
+            // The needle's repaint and the shown level change on the UI thread alone.
+            bool isci = false;
+            s1.car_indicator.Invalidated += (s, e) => isci |= s1.InvokeRequired;
+            s1.S_Gosterge_Yuzde.TextChanged += (s, e) => isci |= s1.InvokeRequired;
 
             // A press 30 degrees up from the right of the pivot is 150 degrees: 100 percent.
             MouseEventArgs tik = new MouseEventArgs(MouseButtons.Left, 1, 207 + 173, 238 - 100, 0);
@@ -43,6 +47,7 @@ namespace BrireNix.Tests
                 Assert.True(Kirmizi(resim, 100, 150));
                 Assert.False(Kirmizi(resim, 50, 150));
             }
+            Assert.False(isci);
         }
 
         [Fact]

@@ -113,15 +113,16 @@ namespace BrireNix
 
 				// Levels above 10 percent and levels of 6–10 percent each get their own image. At
 				// 5 or less, the image is left to the blink branch. Resetting blink_counter to 100
-				// makes the next blink start on the red phase.
+				// makes the next blink start on the red phase. Each image swap here and in the blink
+				// branch disposes the image that it replaces.
 				if (Old_yuzde > 10)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf1.png");
+					using (car_indicator.BackgroundImage) car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf1.png");
 					blink_counter = 100;
 					}
 				else if (Old_yuzde > 5)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
+					using (car_indicator.BackgroundImage) car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
 					blink_counter = 100;
 					}
 
@@ -355,11 +356,11 @@ namespace BrireNix
 
 				refresh = 1;
 				}
-			else if (Old_yuzde < 5)
+			else if (Old_yuzde <= 5)
 				{
 				if (blink_counter == 100)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
+					using (car_indicator.BackgroundImage) car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf2.png");
 					DY0.BackColor = Color.Red;
 					DY0.FlatAppearance.BorderColor = Color.Red;
 
@@ -367,7 +368,7 @@ namespace BrireNix
 					}
 				else if (blink_counter == 50)
 					{
-					car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf3.png");
+					using (car_indicator.BackgroundImage) car_indicator.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/bf3.png");
 					DY0.BackColor = Color.Black;
 					DY0.FlatAppearance.BorderColor = Color.Black;
 
@@ -376,8 +377,8 @@ namespace BrireNix
 				if (blink_counter > 0) blink_counter -= 1; else blink_counter = 100;
 				}
 
-			// Repaints only when something changed, and Join holds the tick until the repaint
-			// returns.
+			// Repaints only when something changed. Join holds the tick until the repaint is handed
+			// to the UI thread, which runs it after the tick.
 			if (refresh == 1)
 				{
 				t_ID.Start();
@@ -389,17 +390,15 @@ namespace BrireNix
 			// the mode state.
 			if (S1_Veri_Guncelle == 1 || S1_Veri_Al == 1)
 				{
-				S1_ts_GLCCDE = new ThreadStart(S1_TGLCCDE);
-				S1_t_GLCCDE = new System.Threading.Thread(S1_ts_GLCCDE);
-
-				S1_t_GLCCDE.Start();
-				S1_t_GLCCDE.Join();
+				// Runs here on the UI thread, which owns the controls that it changes.
+				S1_TGLCCDE();
 				}
 
 			ComPort.Text = S1_ComPort_Text;
 			Kronometre.Text = S1_Kronometre;
 
-			if (S1_True_False == 1) True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/True-Tick.jpg"); else True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/False-Tick.jpg");
+			// The tick's image replaces the last one, which is disposed.
+			using (True_False_Box.Image) if (S1_True_False == 1) True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/True-Tick.jpg"); else True_False_Box.Image = Image.FromFile(Application.StartupPath + "/Images/False-Tick.jpg");
 			}
 
 		private void car_indicator_Paint(object sender, PaintEventArgs e)
@@ -412,6 +411,8 @@ namespace BrireNix
 			// start_threads stays 1 until the constructor's last startup thread has run, so those
 			// runs return here at once.
 			if (start_threads == 1) return;
+			// The controls belong to the UI thread, so a run on a worker hands itself over to it.
+			if (InvokeRequired) { BeginInvoke(new MethodInvoker(TID)); return; }
 
 			car_indicator.Refresh();
 			}
@@ -422,6 +423,8 @@ namespace BrireNix
 		void TSBC()//Thread Send BT Command
 			{
 			if (start_threads == 1) return;
+			// As in TID: the run itself is made on the UI thread.
+			if (InvokeRequired) { BeginInvoke(new MethodInvoker(TSBC)); return; }
 
 			AnaSayfa.Arac_Gosterge_Bar_Value = Arac_Gosterge_Bar_Value;
 
@@ -513,12 +516,9 @@ namespace BrireNix
 				AnaSayfa.Max_Kronometre_sn_up = System.Convert.ToInt16(Gecis_Suresi.Text);
 				AnaSayfa.Max_Kronometre_sn_down = 0;
 
-				// Runs TSBC to completion so the shown bit, current and percentage match the data
-				// just loaded.
-				ts_SBC = new ThreadStart(TSBC);
-				t_SBC = new Thread(ts_SBC);
-				t_SBC.Start();
-				t_SBC.Join();
+				// Runs TSBC to completion, here on the UI thread, so the shown bit, current and
+				// percentage match the data just loaded.
+				TSBC();
 				}
 			else
 				{
@@ -657,7 +657,8 @@ namespace BrireNix
 
 		private void Max_Dac_Bit_KeyPress(object sender, KeyPressEventArgs e)
 			{
-			if (Changed_Bit == 0)
+			// Like Min, only Enter applies the typed value.
+			if (e.KeyChar == '\r' && Changed_Bit == 0)
 				{
 				if (Max_Dac_Bit.Value <= Min_Dac_Bit.Value) Max_Dac_Bit.Value = Min_Dac_Bit.Value + 1;
 
@@ -1097,15 +1098,15 @@ namespace BrireNix
 
 		private void Gecis_Suresi_TextChanged(object sender, EventArgs e)
 			{
-			// Empty text falls back to 1 and values above 255 are capped, so the byte store in
-			// Set_Gec_Suresi_Click keeps the whole value.
-			if (string.IsNullOrEmpty(Gecis_Suresi.Text))
+			// Empty text, or text that is not all digits, falls back to 1 and values above 255 are
+			// capped, so the byte store in Set_Gec_Suresi_Click keeps the whole value.
+			if (string.IsNullOrEmpty(Gecis_Suresi.Text) || !Gecis_Suresi.Text.All(c => c >= '0' && c <= '9'))
 				{
 				Gecis_Suresi.Text = "1";
 				}
 			else
 				{
-				if (System.Convert.ToInt16(Gecis_Suresi.Text) > 255) Gecis_Suresi.Text = "255";
+				if (!short.TryParse(Gecis_Suresi.Text, out short sure) || sure > 255) Gecis_Suresi.Text = "255";
 				}
 			}
 

@@ -47,7 +47,7 @@ namespace BrireNix
             S2_t_GLCCDE.Join();
             #endregion
 
-            // Must stay after the Join and before the timer starts, or no later worker would ever
+            // Must stay after the Join and before the timer starts, or no later run would ever
             // update the screen.
             start_threads = 0;
 
@@ -71,22 +71,21 @@ namespace BrireNix
         void timer_Tick(object sender, EventArgs e)
         {
             #region Threads Degerler
-            // Start and Join run back to back, so the tick blocks until the worker ends and two
-            // workers never overlap.
+            // Runs here on the UI thread, which owns the controls that it changes, so the tick
+            // blocks until the run ends and two runs never overlap.
             if ((S2_Veri_Guncelle == 1) || (S2_Veri_Al == 1))
             {
-                S2_ts_GLCCDE = new ThreadStart(S2_TGLCCDE);
-                S2_t_GLCCDE = new Thread(S2_ts_GLCCDE);
-                S2_t_GLCCDE.Start();
-                S2_t_GLCCDE.Join();
+                S2_TGLCCDE();
             }
             #endregion
 
             ComPort.Text = S2_ComPort_Text;
             Kronometre.Text = S2_Kronometre;
 
-            if (S2_True_False == 1) True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/True-Tick.jpg");
-            else True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/False-Tick.jpg");
+            // The tick's image replaces the last one, which is disposed.
+            using (True_False_Box.Image)
+                if (S2_True_False == 1) True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/True-Tick.jpg");
+                else True_False_Box.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Images/False-Tick.jpg");
         }
 
         #region Threads
@@ -293,8 +292,8 @@ namespace BrireNix
 
         private void Set_Gec_Suresi_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt16 needs decimal digits. TextChanged only handles empty text and values
-            // over 255.
+            // TextChanged leaves only the digits of 0 to 255 here, so Convert.ToInt16 always
+            // parses them.
             AnaSayfa.Max_Kronometre_sn_up = Convert.ToInt16(Gecis_Suresi.Text);
             // Only the low byte is stored. The cap at 255 means a typed 255 becomes 0xFF.
             AnaSayfa.Lpg_Current_Controll_Data[6] = (Byte)(AnaSayfa.Max_Kronometre_sn_up & 0xFF); ;
@@ -310,9 +309,10 @@ namespace BrireNix
         private void Gecis_Suresi_TextChanged(object sender, EventArgs e)
         {
             // Writing Text here raises this event once more. "1" and "255" pass both checks, so it
-            // stops there.
-            if (String.IsNullOrEmpty(Gecis_Suresi.Text)) Gecis_Suresi.Text = "1";
-            else if (Convert.ToInt16(Gecis_Suresi.Text) > 255) Gecis_Suresi.Text = "255";
+            // stops there. Text that is not all digits falls back to "1" like empty text, and digits
+            // too many for a short are over 255 too.
+            if (String.IsNullOrEmpty(Gecis_Suresi.Text) || !Gecis_Suresi.Text.All(c => c >= '0' && c <= '9')) Gecis_Suresi.Text = "1";
+            else if (!short.TryParse(Gecis_Suresi.Text, out short sure) || sure > 255) Gecis_Suresi.Text = "255";
         }
 
         private void Cikis_Click(object sender, EventArgs e)
@@ -381,8 +381,8 @@ namespace BrireNix
 
             Application.DoEvents();
 
-            // The worker is normally finished already, since each tick joins it. The loop waits
-            // until it is no longer alive.
+            // The worker is the constructor's and has finished already, since the constructor joins
+            // it. The loop waits until it is no longer alive.
             S2_t_GLCCDE.Abort();
             do
             {
