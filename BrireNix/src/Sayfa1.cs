@@ -758,7 +758,7 @@ namespace BrireNix
 						cropX = I_Stick.zerox - cropX;
 						// Left of the pivot, the angle is measured from the left horizontal and
 						// runs 0 to 90 degrees.
-						derece = DegreesToRadians(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX)));
+						derece = RadiansToDegrees(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX)));
 						}
 					else
 						{
@@ -767,7 +767,7 @@ namespace BrireNix
 						// above the pivot gives cropX 0, so y/0 is infinity and Atan returns π/2,
 						// which is 90 degrees. A press exactly on the pivot gives 0/0 = NaN, the
 						// conversion below throws, and the empty catch leaves the level unchanged.
-						derece = (180 - DegreesToRadians(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX))));
+						derece = (180 - RadiansToDegrees(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX))));
 						}
 
 					// Only the 30–150 degree arc of the dial is used, and anything outside it pins
@@ -805,12 +805,12 @@ namespace BrireNix
 					if (cropX < I_Stick.zerox)
 						{
 						cropX = I_Stick.zerox - cropX;
-						derece = DegreesToRadians(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX)));
+						derece = RadiansToDegrees(Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX)));
 						}
 					else
 						{
 						cropX -= I_Stick.zerox;
-						derece = (180 - DegreesToRadians(System.Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX))));
+						derece = (180 - RadiansToDegrees(System.Math.Atan(System.Convert.ToDouble(cropY) / System.Convert.ToDouble(cropX))));
 						}
 
 					if (derece < 30) derece = 30;
@@ -828,11 +828,11 @@ namespace BrireNix
 				}
 			}
 
-        public Double DegreesToRadians(Double degrees)
+        public Double RadiansToDegrees(Double radians)
             {
-            // Returns degrees * 180 / π, so it turns a radian value into degrees, and the dial
-            // handlers depend on that. For example, Math.Atan(1) = π/4 comes back as 45.
-            return (degrees * 180) / Math.PI;
+            // Returns radians * 180 / π, so Math.Atan(1) = π/4 comes back as 45, and the dial
+            // handlers depend on that.
+            return (radians * 180) / Math.PI;
             }
 
 		private void DY95_Click(object sender, EventArgs e)
