@@ -38,11 +38,11 @@ namespace BrireNix.Tests
             Alan<Button>(sayfa, dugme).PerformClick();
         }
 
-        // Waits for the page's last TSBC thread, which the page starts without Join, then runs
-        // what it handed to the UI thread.
+        // Waits for the page's last Send_Gauge_Bit thread, which the page starts without Join,
+        // then runs what it handed to the UI thread.
         public static void Bitir(Sayfa1 sayfa)
         {
-            Alan<Thread>(sayfa, "t_SBC").Join();
+            Alan<Thread>(sayfa, "t_Send_Gauge_Bit").Join();
             Application.DoEvents();
         }
 

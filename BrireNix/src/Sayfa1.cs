@@ -14,12 +14,9 @@ namespace BrireNix
 		/// the controls on every tick.
 		/// </summary>
 		short V_Dac_Bit;
-		Thread t_SBC;//SBC=>Send_BT_Command
-		Thread S1_t_GLCCDE;//GLCCDE=>Get_Last_Command_Control_Data_of_Ekran_1
-		Thread t_ID;//ID=>Indicator_Draw
-		ThreadStart ts_SBC;
-		ThreadStart S1_ts_GLCCDE;
-		ThreadStart ts_ID;
+		Thread t_Send_Gauge_Bit;
+		Thread S1_t_Get_Last_Data;
+		Thread t_Draw_Indicator;
 		public static string S1_Kronometre = "00.00sn";
 		public static byte S1_Veri_Guncelle;
 		public static byte S1_Veri_Al;
@@ -49,26 +46,23 @@ namespace BrireNix
 			Y0.BackColor = Color.WhiteSmoke;
 			Y100.BackColor = Color.WhiteSmoke;
 
-            ts_SBC = new ThreadStart(TSBC);
-            t_SBC = new Thread(ts_SBC);
+            t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
 
-            t_SBC.Start();
-            t_SBC.Join();
+            t_Send_Gauge_Bit.Start();
+            t_Send_Gauge_Bit.Join();
 
             //Çalıştığında butonların kontrollerinin güncel durumda saptaması için yazıldı.
-            S1_ts_GLCCDE = new ThreadStart(S1_TGLCCDE);
-            S1_t_GLCCDE = new Thread(S1_ts_GLCCDE);
+            S1_t_Get_Last_Data = new Thread(S1_Get_Last_Data);
 
-            S1_t_GLCCDE.Start();
-            S1_t_GLCCDE.Join();
+            S1_t_Get_Last_Data.Start();
+            S1_t_Get_Last_Data.Join();
 
-            ts_ID = new ThreadStart(TID);
-            t_ID = new System.Threading.Thread(ts_ID);
+            t_Draw_Indicator = new Thread(Draw_Indicator);
 
-            t_ID.Start();
-            t_ID.Join();
+            t_Draw_Indicator.Start();
+            t_Draw_Indicator.Join();
 
-            // From here on, TSBC, S1_TGLCCDE and TID do their work.
+            // From here on, Send_Gauge_Bit, S1_Get_Last_Data and Draw_Indicator do their work.
             start_threads = 0;
 
             timer = new System.Windows.Forms.Timer();
@@ -98,8 +92,7 @@ namespace BrireNix
 
 		private void timer_Tick(object sender, EventArgs e)
 			{
-			ts_ID = new ThreadStart(TID);
-			t_ID = new System.Threading.Thread(ts_ID);
+			t_Draw_Indicator = new Thread(Draw_Indicator);
 
 			// The displayed level moves one percent per tick toward the target, so the needle
 			// sweeps rather than jumps. Old_yuzde starts at 100, so on opening the needle sweeps
@@ -381,8 +374,8 @@ namespace BrireNix
 			// to the UI thread, which runs it after the tick.
 			if (refresh == 1)
 				{
-				t_ID.Start();
-				t_ID.Join();
+				t_Draw_Indicator.Start();
+				t_Draw_Indicator.Join();
 				refresh = 0;
 				}
 
@@ -391,7 +384,7 @@ namespace BrireNix
 			if (S1_Veri_Guncelle == 1 || S1_Veri_Al == 1)
 				{
 				// Runs here on the UI thread, which owns the controls that it changes.
-				S1_TGLCCDE();
+				S1_Get_Last_Data();
 				}
 
 			ComPort.Text = S1_ComPort_Text;
@@ -406,13 +399,13 @@ namespace BrireNix
 			I_Stick.draw(e.Graphics);
 			}
 
-		void TID()
+		void Draw_Indicator()
 			{
 			// start_threads stays 1 until the constructor's last startup thread has run, so those
 			// runs return here at once.
 			if (start_threads == 1) return;
 			// The controls belong to the UI thread, so a run on a worker hands itself over to it.
-			if (InvokeRequired) { BeginInvoke(new MethodInvoker(TID)); return; }
+			if (InvokeRequired) { BeginInvoke(new MethodInvoker(Draw_Indicator)); return; }
 
 			car_indicator.Refresh();
 			}
@@ -420,11 +413,11 @@ namespace BrireNix
 		// One run at a time: a handler that sets Min or Max starts a run from ValueChanged and one
 		// of its own, and two runs writing the same text boxes at once garble them.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		void TSBC()//Thread Send BT Command
+		void Send_Gauge_Bit()
 			{
 			if (start_threads == 1) return;
-			// As in TID: the run itself is made on the UI thread.
-			if (InvokeRequired) { BeginInvoke(new MethodInvoker(TSBC)); return; }
+			// As in Draw_Indicator: the run itself is made on the UI thread.
+			if (InvokeRequired) { BeginInvoke(new MethodInvoker(Send_Gauge_Bit)); return; }
 
 			AnaSayfa.Arac_Gosterge_Bar_Value = Arac_Gosterge_Bar_Value;
 
@@ -459,7 +452,7 @@ namespace BrireNix
 			else AnaSayfa.Start = 0;
 			}
 
-		void S1_TGLCCDE()//Thread Get Last Command Control Data of Ekran_1
+		void S1_Get_Last_Data()
 			{
 			if (start_threads == 1) return;
 
@@ -471,7 +464,8 @@ namespace BrireNix
 
 				Changed_Bit = 1;//Eğer kodlar kendi aralarında data iletişimini sağlıyorsa bağlı olan event ları tetiklenmiyor.. dönüp değişken olarak eventlerden çıkarttım
 
-				// Rebuilds Min and Max from the same high-then-low byte order that TSBC writes.
+				// Rebuilds Min and Max from the same high-then-low byte order that Send_Gauge_Bit
+				// writes.
 				Min_Dac_Bit.Value = (short)((AnaSayfa.Lpg_Current_Controll_Data[1] << 8) | AnaSayfa.Lpg_Current_Controll_Data[2]);
 				Max_Dac_Bit.Value = (short)((AnaSayfa.Lpg_Current_Controll_Data[3] << 8) | AnaSayfa.Lpg_Current_Controll_Data[4]);
 
@@ -516,9 +510,9 @@ namespace BrireNix
 				AnaSayfa.Max_Kronometre_sn_up = System.Convert.ToInt16(Gecis_Suresi.Text);
 				AnaSayfa.Max_Kronometre_sn_down = 0;
 
-				// Runs TSBC to completion, here on the UI thread, so the shown bit, current and
-				// percentage match the data just loaded.
-				TSBC();
+				// Runs Send_Gauge_Bit to completion, here on the UI thread, so the shown bit, current
+				// and percentage match the data just loaded.
+				Send_Gauge_Bit();
 				}
 			else
 				{
@@ -616,10 +610,9 @@ namespace BrireNix
 				Min_Hesaplanan_Akım.Text = ((Min_Dac_Bit.Value * 5000 / 4095 / 20).ToString("0.##")) + "mA";
 
 				// This thread is started without Join, unlike the tick's runs, so the handler
-				// returns before TSBC finishes.
-				ts_SBC = new ThreadStart(TSBC);
-				t_SBC = new Thread(ts_SBC);
-				t_SBC.Start();
+				// returns before Send_Gauge_Bit finishes.
+				t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+				t_Send_Gauge_Bit.Start();
 				}
 			}
 
@@ -633,9 +626,8 @@ namespace BrireNix
 
 					Min_Hesaplanan_Akım.Text = ((Min_Dac_Bit.Value * 5000 / 4095 / 20).ToString("0.##")) + "mA";
 
-					ts_SBC = new ThreadStart(TSBC);
-					t_SBC = new Thread(ts_SBC);
-					t_SBC.Start();
+					t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+					t_Send_Gauge_Bit.Start();
 					}
 				}
 			}
@@ -649,9 +641,8 @@ namespace BrireNix
 
 				Max_Hesaplanan_Akım.Text = ((Max_Dac_Bit.Value * 5000 / 4095 / 20).ToString("0.##")) + "mA";
 
-				ts_SBC = new ThreadStart(TSBC);
-				t_SBC = new Thread(ts_SBC);
-				t_SBC.Start();
+				t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+				t_Send_Gauge_Bit.Start();
 				}
 			}
 
@@ -664,9 +655,8 @@ namespace BrireNix
 
 				Max_Hesaplanan_Akım.Text = ((Max_Dac_Bit.Value * 5000 / 4095 / 20).ToString("0.##")) + "mA";
 
-				ts_SBC = new ThreadStart(TSBC);
-				t_SBC = new Thread(ts_SBC);
-				t_SBC.Start();
+				t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+				t_Send_Gauge_Bit.Start();
 				}
 			}
 
@@ -684,9 +674,8 @@ namespace BrireNix
 
 			Arac_Gosterge_Bar_Value = 0;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void Y100_Click(object sender, EventArgs e)
@@ -702,9 +691,8 @@ namespace BrireNix
 
 			Arac_Gosterge_Bar_Value = 100;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void checkBox1_CheckedChanged(object sender, EventArgs e)
@@ -780,9 +768,8 @@ namespace BrireNix
 					// 90 and gives 50.
 					Arac_Gosterge_Bar_Value = System.Convert.ToInt16((System.Convert.ToInt16(derece) - 30) * 100 / 120);
 
-					ts_SBC = new ThreadStart(TSBC);
-					t_SBC = new Thread(ts_SBC);
-					t_SBC.Start();
+					t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+					t_Send_Gauge_Bit.Start();
 					}
 				}
 			catch (Exception)
@@ -818,9 +805,8 @@ namespace BrireNix
 
 					Arac_Gosterge_Bar_Value = System.Convert.ToInt16((System.Convert.ToInt16(derece) - 30) * 100 / 120);
 
-					ts_SBC = new ThreadStart(TSBC);
-					t_SBC = new Thread(ts_SBC);
-					t_SBC.Start();
+					t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+					t_Send_Gauge_Bit.Start();
 					}
 				}
 			catch (Exception)
@@ -841,180 +827,160 @@ namespace BrireNix
 			// gives 5.
 			Arac_Gosterge_Bar_Value = 100;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY90_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 95;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY85_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 90;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY80_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 85;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY75_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 80;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY70_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 75;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY65_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 70;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY60_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 65;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY55_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 60;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY50_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 55;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY45_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 50;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY40_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 45;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY35_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 40;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY30_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 35;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY25_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 30;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY20_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 25;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY15_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 20;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY10_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 15;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY5_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 10;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void DY0_Click(object sender, EventArgs e)
 			{
 			Arac_Gosterge_Bar_Value = 5;
 
-			ts_SBC = new ThreadStart(TSBC);
-			t_SBC = new Thread(ts_SBC);
-			t_SBC.Start();
+			t_Send_Gauge_Bit = new Thread(Send_Gauge_Bit);
+			t_Send_Gauge_Bit.Start();
 			}
 
 		private void button2_Click(object sender, EventArgs e)
@@ -1176,13 +1142,13 @@ namespace BrireNix
 
 			Application.DoEvents();
 
-			t_SBC.Abort();
-			S1_t_GLCCDE.Abort();
+			t_Send_Gauge_Bit.Abort();
+			S1_t_Get_Last_Data.Abort();
 
 			// Spins until both threads have ended before the form goes away.
 			do
 				{
-				} while (t_SBC.IsAlive == true || S1_t_GLCCDE.IsAlive == true);
+				} while (t_Send_Gauge_Bit.IsAlive == true || S1_t_Get_Last_Data.IsAlive == true);
 			}
 		}
 	}

@@ -24,8 +24,7 @@ namespace BrireNix
         public static byte S2_True_False;
 
         #region Threads
-        Thread S2_t_GLCCDE;
-        ThreadStart S2_ts_GLCCDE;
+        Thread S2_t_Get_Last_Data;
         #endregion
 
         System.Windows.Forms.Timer timer;
@@ -41,10 +40,9 @@ namespace BrireNix
             #region Threads Degerler
             // This pass runs while start_threads is still 1, so the worker returns at once. That
             // matters because InitializeComponent has not run yet and every control is still null.
-            S2_ts_GLCCDE = new ThreadStart(S2_TGLCCDE);
-            S2_t_GLCCDE = new Thread(S2_ts_GLCCDE);
-            S2_t_GLCCDE.Start();
-            S2_t_GLCCDE.Join();
+            S2_t_Get_Last_Data = new Thread(S2_Get_Last_Data);
+            S2_t_Get_Last_Data.Start();
+            S2_t_Get_Last_Data.Join();
             #endregion
 
             // Must stay after the Join and before the timer starts, or no later run would ever
@@ -75,7 +73,7 @@ namespace BrireNix
             // blocks until the run ends and two runs never overlap.
             if ((S2_Veri_Guncelle == 1) || (S2_Veri_Al == 1))
             {
-                S2_TGLCCDE();
+                S2_Get_Last_Data();
             }
             #endregion
 
@@ -89,7 +87,7 @@ namespace BrireNix
         }
 
         #region Threads
-        private void S2_TGLCCDE()
+        private void S2_Get_Last_Data()
         {
             if (start_threads == 1) return;
 
@@ -383,11 +381,11 @@ namespace BrireNix
 
             // The worker is the constructor's and has finished already, since the constructor joins
             // it. The loop waits until it is no longer alive.
-            S2_t_GLCCDE.Abort();
+            S2_t_Get_Last_Data.Abort();
             do
             {
 
-            } while (S2_t_GLCCDE.IsAlive);
+            } while (S2_t_Get_Last_Data.IsAlive);
         }
     }
 }
