@@ -97,10 +97,10 @@ namespace BrireNix
 			// The displayed level moves one percent per tick toward the target, so the needle
 			// sweeps rather than jumps. Old_yuzde starts at 100, so on opening the needle sweeps
 			// down to the loaded level.
-			if (System.Convert.ToInt16(Arac_Gosterge_Bar_Value) != Old_yuzde)
+			if (Arac_Gosterge_Bar_Value != Old_yuzde)
 				{
-				if (System.Convert.ToInt16(Arac_Gosterge_Bar_Value) > Old_yuzde) Old_yuzde += 1;
-				else if (System.Convert.ToInt16(Arac_Gosterge_Bar_Value) < Old_yuzde) Old_yuzde -= 1;
+				if (Arac_Gosterge_Bar_Value > Old_yuzde) Old_yuzde += 1;
+				else if (Arac_Gosterge_Bar_Value < Old_yuzde) Old_yuzde -= 1;
 
 				I_Stick.yuzde = Old_yuzde;
 
@@ -431,12 +431,12 @@ namespace BrireNix
 			// Linear interpolation between Min and Max by the percentage, done in decimal. With
 			// Min 0, Max 4095 and 50 percent, the result is 2047.5, which Convert.ToInt16 rounds
 			// to even: 2048.
-			V_Dac_Bit = System.Convert.ToInt16(((Max_Dac_Bit.Value - Min_Dac_Bit.Value) * (decimal)(Arac_Gosterge_Bar_Value) / 100) + Min_Dac_Bit.Value);//Güncel bit hesaplaması
+			V_Dac_Bit = System.Convert.ToInt16(((Max_Dac_Bit.Value - Min_Dac_Bit.Value) * Arac_Gosterge_Bar_Value / 100) + Min_Dac_Bit.Value);//Güncel bit hesaplaması
 
 			S_Dac_Bit.Text = System.Convert.ToString(V_Dac_Bit);
 			// Bits become mA as bits * 5000 / 4095 / 20. So 4095 shows 250mA and 2048 shows
 			// 125.03mA.
-			Hesaplanan_Akım.Text = ((System.Convert.ToDouble(V_Dac_Bit) * 5000.00 / 4095.00 / 20.00).ToString("0.##")) + "mA";
+			Hesaplanan_Akım.Text = ((V_Dac_Bit * 5000.00 / 4095.00 / 20.00).ToString("0.##")) + "mA";
 			S_Gosterge_Yuzde.Text = "%" + System.Convert.ToString(Arac_Gosterge_Bar_Value);
 
 			// The current bit value uses the same high-byte-first split.

@@ -294,7 +294,7 @@ namespace BrireNix
             // parses them.
             AnaSayfa.Max_Kronometre_sn_up = Convert.ToInt16(Gecis_Suresi.Text);
             // Only the low byte is stored. The cap at 255 means a typed 255 becomes 0xFF.
-            AnaSayfa.Lpg_Current_Controll_Data[6] = (Byte)(AnaSayfa.Max_Kronometre_sn_up & 0xFF); ;
+            AnaSayfa.Lpg_Current_Controll_Data[6] = (Byte)(AnaSayfa.Max_Kronometre_sn_up & 0xFF);
             AnaSayfa.Max_Kronometre_sn_down = 0;
             AnaSayfa.Data_Hazir[3] = 1;
 
