@@ -23,22 +23,22 @@ namespace NorlaDex
             // The extension's default value must match the class key name created next, or the
             // icon and open command are never found.
             Registry.ClassesRoot.CreateSubKey(".pelvitix-flk").SetValue(null, "pelvitix file");
-            RegistryKey Key = Registry.ClassesRoot.CreateSubKey("pelvitix file");
+            RegistryKey Flk_Key = Registry.ClassesRoot.CreateSubKey("pelvitix file");
             // Icon and program paths come from the current directory, so this must run with the
             // install folder as working directory or the registered paths will be wrong.
-            Key.CreateSubKey("DefaultIcon").SetValue(null, Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 1.ico", RegistryValueKind.ExpandString);
+            Flk_Key.CreateSubKey("DefaultIcon").SetValue(null, Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 1.ico", RegistryValueKind.ExpandString);
             // Quotes around the executable path and around %1 keep paths with spaces intact, so
             // the shell passes the opened file as one argument to the data-form application.
-            Key.CreateSubKey("shell\\open\\command").SetValue(null, "\"" + Environment.CurrentDirectory + "\\OBVADEX LPG Indicator Data Form.exe" + "\"" + " " + "\"%1\"");
+            Flk_Key.CreateSubKey("shell\\open\\command").SetValue(null, "\"" + Environment.CurrentDirectory + "\\OBVADEX LPG Indicator Data Form.exe" + "\"" + " " + "\"%1\"");
 
             // This type and the VIN type get an icon only, with no open command.
             Registry.ClassesRoot.CreateSubKey(".pelvitix-fc").SetValue(null, "pelvitix cilent file");
-            RegistryKey Key2 = Registry.ClassesRoot.CreateSubKey("pelvitix cilent file");
-            Key2.CreateSubKey("DefaultIcon").SetValue(null, Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 2.ico", RegistryValueKind.ExpandString);
+            RegistryKey Fc_Key = Registry.ClassesRoot.CreateSubKey("pelvitix cilent file");
+            Fc_Key.CreateSubKey("DefaultIcon").SetValue(null, Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 2.ico", RegistryValueKind.ExpandString);
 
             Registry.ClassesRoot.CreateSubKey(".pelvitix-vin").SetValue(null, "pelvitix VIN file");
-            RegistryKey Key3 = Registry.ClassesRoot.CreateSubKey("pelvitix VIN file");
-            Key3.CreateSubKey("DefaultIcon").SetValue(null, System.Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 3.ico", RegistryValueKind.ExpandString);
+            RegistryKey Vin_Key = Registry.ClassesRoot.CreateSubKey("pelvitix VIN file");
+            Vin_Key.CreateSubKey("DefaultIcon").SetValue(null, System.Environment.CurrentDirectory + "\\Images\\Icons\\Pelvitix Dosya Icon 3.ico", RegistryValueKind.ExpandString);
 
 
 
