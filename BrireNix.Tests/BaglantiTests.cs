@@ -88,7 +88,7 @@ namespace BrireNix.Tests
 
             Assert.True(Bekle(() => s1.Max_Dac_Bit.Value == 4000));
             Assert.Equal(256, s1.Min_Dac_Bit.Value);
-            Assert.True(Alan<CheckBox>(s1, "checkBox1").Checked);
+            Assert.True(Alan<CheckBox>(s1, "Y20Fak_Aktif").Checked);
             Assert.Equal("%30", Alan<MaskedTextBox>(s1, "Y20Fak").Text);
             Assert.Equal("7", s1.Gecis_Suresi.Text);
             Assert.Equal(7, AnaSayfa.Max_Kronometre_sn_up);
@@ -102,7 +102,7 @@ namespace BrireNix.Tests
             Bitir(s1);
             s1.Min_Dac_Bit.Value = 300;
             Bitir(s1);
-            Alan<CheckBox>(s1, "checkBox1").Checked = true;
+            Alan<CheckBox>(s1, "Y20Fak_Aktif").Checked = true;
             Alan<MaskedTextBox>(s1, "Y20Fak").Text = "25";
             s1.Gecis_Suresi.Text = "9";
             Tikla(s1, "Set_Gec_Suresi");

@@ -31,7 +31,7 @@ namespace BrireNix.Tests
             // The page turns the cleared Max of 0 into 1.
             Assert.Equal(0, s1.Min_Dac_Bit.Value);
             Assert.Equal(1, s1.Max_Dac_Bit.Value);
-            Assert.False(Alan<CheckBox>(s1, "checkBox1").Checked);
+            Assert.False(Alan<CheckBox>(s1, "Y20Fak_Aktif").Checked);
             Assert.Equal("0", s1.Gecis_Suresi.Text);
 
             AnaSayfa.Ayar_Dosyasi_Oku(dosya);

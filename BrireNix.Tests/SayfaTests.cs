@@ -90,7 +90,7 @@ namespace BrireNix.Tests
         public void Yuzde20_faktoru_kutuyla_acilir_100de_kesilir_kapaninca_0_olur()
         {
             Sayfa1 s1 = Sayfa1Ac(ana);
-            CheckBox kutu = Alan<CheckBox>(s1, "checkBox1");
+            CheckBox kutu = Alan<CheckBox>(s1, "Y20Fak_Aktif");
             MaskedTextBox faktor = Alan<MaskedTextBox>(s1, "Y20Fak");
 
             kutu.Checked = true;

@@ -87,7 +87,7 @@ namespace BrireNix
 			this.label21 = new System.Windows.Forms.Label();
 			this.label20 = new System.Windows.Forms.Label();
 			this.label17 = new System.Windows.Forms.Label();
-			this.checkBox1 = new System.Windows.Forms.CheckBox();
+			this.Y20Fak_Aktif = new System.Windows.Forms.CheckBox();
 			this.Y20Fak = new System.Windows.Forms.MaskedTextBox();
 			((System.ComponentModel.ISupportInitialize)(this.car_indicator)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.Max_Dac_Bit)).BeginInit();
@@ -1011,18 +1011,18 @@ namespace BrireNix
 			this.label17.TabIndex = 269;
 			this.label17.Text = "B";
 			// 
-			// checkBox1
+			// Y20Fak_Aktif
 			// 
-			this.checkBox1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-			this.checkBox1.AutoSize = true;
-			this.checkBox1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-			this.checkBox1.Location = new System.Drawing.Point(358, 434);
-			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(103, 20);
-			this.checkBox1.TabIndex = 272;
-			this.checkBox1.Text = "%20 Faktörü";
-			this.checkBox1.UseVisualStyleBackColor = true;
-			this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.Y20Fak_Aktif.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+			this.Y20Fak_Aktif.AutoSize = true;
+			this.Y20Fak_Aktif.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+			this.Y20Fak_Aktif.Location = new System.Drawing.Point(358, 434);
+			this.Y20Fak_Aktif.Name = "Y20Fak_Aktif";
+			this.Y20Fak_Aktif.Size = new System.Drawing.Size(103, 20);
+			this.Y20Fak_Aktif.TabIndex = 272;
+			this.Y20Fak_Aktif.Text = "%20 Faktörü";
+			this.Y20Fak_Aktif.UseVisualStyleBackColor = true;
+			this.Y20Fak_Aktif.CheckedChanged += new System.EventHandler(this.Y20Fak_Aktif_CheckedChanged);
 			// 
 			// Y20Fak
 			// 
@@ -1045,7 +1045,7 @@ namespace BrireNix
 			this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
 			this.ClientSize = new System.Drawing.Size(878, 572);
 			this.Controls.Add(this.Y20Fak);
-			this.Controls.Add(this.checkBox1);
+			this.Controls.Add(this.Y20Fak_Aktif);
 			this.Controls.Add(this.label21);
 			this.Controls.Add(this.label20);
 			this.Controls.Add(this.label17);
@@ -1180,7 +1180,7 @@ namespace BrireNix
 	public System.Windows.Forms.Button Test;
 	public System.Windows.Forms.Button Lpg;
 	public System.Windows.Forms.Button Benzin;
-	private System.Windows.Forms.CheckBox checkBox1;
+	private System.Windows.Forms.CheckBox Y20Fak_Aktif;
 	private System.Windows.Forms.MaskedTextBox Y20Fak;
 	}
 	}

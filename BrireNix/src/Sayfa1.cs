@@ -492,13 +492,13 @@ namespace BrireNix
 				// stored back as 0.
 				if (AnaSayfa.Lpg_Current_Controll_Data[5] > 0 && AnaSayfa.Lpg_Current_Controll_Data[5] < 101)
 					{
-					checkBox1.CheckState = CheckState.Checked;
+					Y20Fak_Aktif.CheckState = CheckState.Checked;
 					Y20Fak.Enabled = true;
 					Y20Fak.Text = (AnaSayfa.Lpg_Current_Controll_Data[5]).ToString();
 					}
 				else
 					{
-					checkBox1.CheckState = CheckState.Unchecked;
+					Y20Fak_Aktif.CheckState = CheckState.Unchecked;
 					Y20Fak.Enabled = false;
 
 					AnaSayfa.Lpg_Current_Controll_Data[5] = 0;
@@ -695,9 +695,9 @@ namespace BrireNix
 			t_Send_Gauge_Bit.Start();
 			}
 
-		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		private void Y20Fak_Aktif_CheckedChanged(object sender, EventArgs e)
 			{
-			if (checkBox1.CheckState == CheckState.Checked)
+			if (Y20Fak_Aktif.CheckState == CheckState.Checked)
 				{
 				Y20Fak.Enabled = true;
 
