@@ -46,7 +46,7 @@ namespace BrireNix.Tests
         {
             File.WriteAllBytes(dosya, ayarlar);
             Directory.CreateDirectory(Reg);
-            Array.Clear(AnaSayfa.Lpg_Current_Controll_Data, 0, 7);
+            Array.Clear(AnaSayfa.Lpg_Current_Controll_Data, 0, AnaSayfa.Lpg_Current_Controll_Data.Length);
             decimal min = 0, max = 0;
 
             // Once the main window runs, open Sayfa1 from it, read the page when it has loaded,
