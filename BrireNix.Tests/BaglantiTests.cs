@@ -117,7 +117,7 @@ namespace BrireNix.Tests
         [Fact]
         public void Sayfa2_gecis_suresini_ve_modu_gonderir_durumu_boyar_Durdur_sureyi_alir()
         {
-            Tikla(s1, "button1");
+            Tikla(s1, "Ileri");
             Sayfa2 s2 = Acik<Sayfa2>();
             bool isci = false;
             s2.Lpg.BackColorChanged += (s, e) => isci |= s2.InvokeRequired;

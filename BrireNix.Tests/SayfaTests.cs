@@ -146,23 +146,23 @@ namespace BrireNix.Tests
             string isaret = Reg + "/FormExist.pelvitix-fc";
             Sayfa1 s1 = Sayfa1Ac(ana);
 
-            Tikla(s1, "button1");
+            Tikla(s1, "Ileri");
             Sayfa2 s2 = Acik<Sayfa2>();
             Assert.NotNull(s2);
             Assert.Null(Acik<Sayfa1>());
 
-            Tikla(s2, "button1");
+            Tikla(s2, "Ileri");
             Sayfa3 s3 = Acik<Sayfa3>();
             Assert.NotNull(s3);
             Assert.Equal(1, Sayfa3.S3_Veri_Guncelle);
 
-            Tikla(s3, "button2");
+            Tikla(s3, "Geri");
             s2 = Acik<Sayfa2>();
             Assert.NotNull(s2);
             Assert.Null(Acik<Sayfa3>());
             Assert.True(Bekle(() => Sayfa2.S2_Veri_Guncelle == 0));
 
-            Tikla(s2, "button2");
+            Tikla(s2, "Geri");
             s1 = Acik<Sayfa1>();
             Assert.NotNull(s1);
             Assert.True(File.Exists(isaret));

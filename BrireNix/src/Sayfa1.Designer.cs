@@ -29,8 +29,8 @@ namespace BrireNix
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Sayfa1));
-			this.button1 = new System.Windows.Forms.Button();
-			this.button2 = new System.Windows.Forms.Button();
+			this.Ileri = new System.Windows.Forms.Button();
+			this.Geri = new System.Windows.Forms.Button();
 			this.car_indicator = new System.Windows.Forms.PictureBox();
 			this.Y0 = new System.Windows.Forms.Button();
 			this.Y100 = new System.Windows.Forms.Button();
@@ -95,47 +95,47 @@ namespace BrireNix
 			((System.ComponentModel.ISupportInitialize)(this.True_False_Box)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// button1
+			// Ileri
 			// 
-			this.button1.AutoSize = true;
-			this.button1.BackColor = System.Drawing.Color.Transparent;
-			this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-			this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.button1.Dock = System.Windows.Forms.DockStyle.Right;
-			this.button1.FlatAppearance.BorderColor = System.Drawing.Color.SteelBlue;
-			this.button1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.SteelBlue;
-			this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSteelBlue;
-			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button1.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-			this.button1.Location = new System.Drawing.Point(843, 0);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(35, 572);
-			this.button1.TabIndex = 6;
-			this.button1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.button1.UseVisualStyleBackColor = false;
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.Ileri.AutoSize = true;
+			this.Ileri.BackColor = System.Drawing.Color.Transparent;
+			this.Ileri.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("Ileri.BackgroundImage")));
+			this.Ileri.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.Ileri.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Ileri.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Ileri.FlatAppearance.BorderColor = System.Drawing.Color.SteelBlue;
+			this.Ileri.FlatAppearance.MouseDownBackColor = System.Drawing.Color.SteelBlue;
+			this.Ileri.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSteelBlue;
+			this.Ileri.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.Ileri.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+			this.Ileri.Location = new System.Drawing.Point(843, 0);
+			this.Ileri.Name = "Ileri";
+			this.Ileri.Size = new System.Drawing.Size(35, 572);
+			this.Ileri.TabIndex = 6;
+			this.Ileri.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.Ileri.UseVisualStyleBackColor = false;
+			this.Ileri.Click += new System.EventHandler(this.Ileri_Click);
 			// 
-			// button2
+			// Geri
 			// 
-			this.button2.AutoSize = true;
-			this.button2.BackColor = System.Drawing.Color.Transparent;
-			this.button2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button2.BackgroundImage")));
-			this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.button2.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.button2.Dock = System.Windows.Forms.DockStyle.Left;
-			this.button2.FlatAppearance.BorderColor = System.Drawing.Color.SteelBlue;
-			this.button2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.SteelBlue;
-			this.button2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSteelBlue;
-			this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button2.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-			this.button2.Location = new System.Drawing.Point(0, 0);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(35, 572);
-			this.button2.TabIndex = 7;
-			this.button2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.button2.UseVisualStyleBackColor = false;
-			this.button2.Click += new System.EventHandler(this.button2_Click);
+			this.Geri.AutoSize = true;
+			this.Geri.BackColor = System.Drawing.Color.Transparent;
+			this.Geri.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("Geri.BackgroundImage")));
+			this.Geri.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.Geri.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Geri.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Geri.FlatAppearance.BorderColor = System.Drawing.Color.SteelBlue;
+			this.Geri.FlatAppearance.MouseDownBackColor = System.Drawing.Color.SteelBlue;
+			this.Geri.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSteelBlue;
+			this.Geri.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.Geri.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+			this.Geri.Location = new System.Drawing.Point(0, 0);
+			this.Geri.Name = "Geri";
+			this.Geri.Size = new System.Drawing.Size(35, 572);
+			this.Geri.TabIndex = 7;
+			this.Geri.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.Geri.UseVisualStyleBackColor = false;
+			this.Geri.Click += new System.EventHandler(this.Geri_Click);
 			// 
 			// car_indicator
 			// 
@@ -1101,8 +1101,8 @@ namespace BrireNix
 			this.Controls.Add(this.Max_Dac_Bit);
 			this.Controls.Add(this.S_Dac_Bit);
 			this.Controls.Add(this.Min_Dac_Bit);
-			this.Controls.Add(this.button2);
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.Geri);
+			this.Controls.Add(this.Ileri);
 			this.Controls.Add(this.car_indicator);
 			this.DoubleBuffered = true;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -1122,8 +1122,8 @@ namespace BrireNix
 
 		#endregion
 
-		private System.Windows.Forms.Button button1;
-		private System.Windows.Forms.Button button2;
+		private System.Windows.Forms.Button Ileri;
+		private System.Windows.Forms.Button Geri;
 		public System.Windows.Forms.PictureBox car_indicator;
 		internal System.Windows.Forms.Button Y0;
 		internal System.Windows.Forms.Button Y100;

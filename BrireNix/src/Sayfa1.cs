@@ -983,12 +983,12 @@ namespace BrireNix
 			t_Send_Gauge_Bit.Start();
 			}
 
-		private void button2_Click(object sender, EventArgs e)
+		private void Geri_Click(object sender, EventArgs e)
 			{
 			Close();
 			}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void Ileri_Click(object sender, EventArgs e)
 			{
             // Rep stops a second click from opening another Sayfa2.
             if (Rep == true) return;

@@ -194,7 +194,7 @@ namespace BrireNix
         }
         #endregion
 
-        private void button2_Click(object sender, EventArgs e)
+        private void Geri_Click(object sender, EventArgs e)
         {
             // Rep is never cleared, so a double click cannot open two pages.
             if (Rep) return;
@@ -212,7 +212,7 @@ namespace BrireNix
             secondForm.Show();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void Ileri_Click(object sender, EventArgs e)
         {
             if (Rep) return;
             Rep = true;

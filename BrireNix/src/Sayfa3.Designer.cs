@@ -17,20 +17,20 @@ namespace BrireNix
 
         private void InitializeComponent()
         {
-            this.button2 = new System.Windows.Forms.Button();
+            this.Geri = new System.Windows.Forms.Button();
             this.Cikis = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // button2
+            // Geri
             // 
-            this.button2.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold);
-            this.button2.Location = new System.Drawing.Point(0, 0);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(35, 452);
-            this.button2.TabIndex = 0;
-            this.button2.Text = "<";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.Geri.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold);
+            this.Geri.Location = new System.Drawing.Point(0, 0);
+            this.Geri.Name = "Geri";
+            this.Geri.Size = new System.Drawing.Size(35, 452);
+            this.Geri.TabIndex = 0;
+            this.Geri.Text = "<";
+            this.Geri.UseVisualStyleBackColor = true;
+            this.Geri.Click += new System.EventHandler(this.Geri_Click);
             // 
             // Cikis
             // 
@@ -49,7 +49,7 @@ namespace BrireNix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(767, 452);
             this.Controls.Add(this.Cikis);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.Geri);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "Sayfa3";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -61,7 +61,7 @@ namespace BrireNix
 
         #endregion
 
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button Geri;
         internal System.Windows.Forms.Button Cikis;
     }
 }

@@ -25,7 +25,7 @@ namespace BrireNix
             #endregion
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void Geri_Click(object sender, EventArgs e)
         {
             if (Rep) return;
             Rep = true;
