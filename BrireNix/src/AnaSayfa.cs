@@ -255,11 +255,11 @@ namespace BrireNix
             // Start = 1 keeps the page's first load from sending a gauge change.
             Start = 1;
 
-            Sayfa1 secondForm = new Sayfa1();
+            Sayfa1 Sayfa_1 = new Sayfa1();
 
             Sayfa1.S1_Veri_Guncelle = 1;
 
-            secondForm.Show();
+            Sayfa_1.Show();
         }
     }
 }

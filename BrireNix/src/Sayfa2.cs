@@ -205,11 +205,11 @@ namespace BrireNix
 
             this.Close();
 
-            Sayfa1 secondForm = new Sayfa1();
+            Sayfa1 Sayfa_1 = new Sayfa1();
 
             Sayfa1.S1_Veri_Guncelle = 1;
 
-            secondForm.Show();
+            Sayfa_1.Show();
         }
 
         private void Ileri_Click(object sender, EventArgs e)
@@ -223,9 +223,9 @@ namespace BrireNix
 
             Sayfa3.S3_Veri_Guncelle = 1;
 
-            Sayfa3 secondForm = new Sayfa3();
+            Sayfa3 Sayfa_3 = new Sayfa3();
 
-            secondForm.Show();
+            Sayfa_3.Show();
         }
 
         private void Test_Click(object sender, EventArgs e)

@@ -37,9 +37,9 @@ namespace BrireNix
 
             Sayfa2.S2_Veri_Guncelle = 1;
 
-            Sayfa2 secondForm = new Sayfa2();
+            Sayfa2 Sayfa_2 = new Sayfa2();
 
-            secondForm.Show();
+            Sayfa_2.Show();
         }
 
         private void Cikis_Click(object sender, EventArgs e)
